@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent;
 
 
 public class defaultName : OpenAccessContext, IdefaultNameUnitOfWork
@@ -92,4 +90,12 @@ public class defaultName : OpenAccessContext, IdefaultNameUnitOfWork
 	{
 		return this.GetObjectByKey<T>(ootk);
 	}
+}
+
+/// <summary>
+/// The unit of work of defaultName, as IEntitiesModelUnitOfWork is EntitiesModel's. It adds
+/// nothing to IUnitOfWork, since defaultName has no extents.
+/// </summary>
+public interface IdefaultNameUnitOfWork : IUnitOfWork
+{
 }

@@ -675,6 +675,118 @@ namespace OpenAccessModel20
     }
 
     /// <summary>
+    /// Links a product model to a description in one culture.
+    /// </summary>
+    public class ProductModelProductDescriptionCulture
+    {
+        #region Primitive Properties
+
+        public virtual int ProductModelID
+        {
+            get { return _productModelID; }
+            set { _productModelID = value; }
+        }
+        private int _productModelID;
+
+        public virtual int ProductDescriptionID
+        {
+            get { return _productDescriptionID; }
+            set { _productDescriptionID = value; }
+        }
+        private int _productDescriptionID;
+
+        public virtual string CultureID
+        {
+            get { return _cultureID; }
+            set { _cultureID = value; }
+        }
+        private string _cultureID;
+
+        public virtual DateTime ModifiedDate
+        {
+            get { return _modifiedDate; }
+            set { _modifiedDate = value; }
+        }
+        private DateTime _modifiedDate;
+
+        #endregion
+
+        #region Complex Properties
+
+        public virtual Culture Culture
+        {
+            get { return _culture; }
+            set { _culture = value; }
+        }
+        private Culture _culture;
+
+        public virtual ProductDescription ProductDescription
+        {
+            get { return _productDescription; }
+            set { _productDescription = value; }
+        }
+        private ProductDescription _productDescription;
+
+        public virtual ProductModel ProductModel
+        {
+            get { return _productModel; }
+            set { _productModel = value; }
+        }
+        private ProductModel _productModel;
+
+        #endregion
+    }
+
+    /// <summary>
+    /// Links a product model to an illustration.
+    /// </summary>
+    public class ProductModelIllustration
+    {
+        #region Primitive Properties
+
+        public virtual int ProductModelID
+        {
+            get { return _productModelID; }
+            set { _productModelID = value; }
+        }
+        private int _productModelID;
+
+        public virtual int IllustrationID
+        {
+            get { return _illustrationID; }
+            set { _illustrationID = value; }
+        }
+        private int _illustrationID;
+
+        public virtual DateTime ModifiedDate
+        {
+            get { return _modifiedDate; }
+            set { _modifiedDate = value; }
+        }
+        private DateTime _modifiedDate;
+
+        #endregion
+
+        #region Complex Properties
+
+        public virtual Illustration Illustration
+        {
+            get { return _illustration; }
+            set { _illustration = value; }
+        }
+        private Illustration _illustration;
+
+        public virtual ProductModel ProductModel
+        {
+            get { return _productModel; }
+            set { _productModel = value; }
+        }
+        private ProductModel _productModel;
+
+        #endregion
+    }
+
+    /// <summary>
     /// A product model with its description-culture links, illustration links and products.
     /// </summary>
     public class ProductModel
@@ -794,6 +906,83 @@ namespace OpenAccessModel20
         #endregion
 
         #region Complex Properties
+
+        public virtual Product Product
+        {
+            get { return _product; }
+            set { _product = value; }
+        }
+        private Product _product;
+
+        #endregion
+    }
+
+    /// <summary>
+    /// The quantity of a product held in one location.
+    /// </summary>
+    public class ProductInventory
+    {
+        #region Primitive Properties
+
+        public virtual int ProductID
+        {
+            get { return _productID; }
+            set { _productID = value; }
+        }
+        private int _productID;
+
+        public virtual short LocationID
+        {
+            get { return _locationID; }
+            set { _locationID = value; }
+        }
+        private short _locationID;
+
+        public virtual string Shelf
+        {
+            get { return _shelf; }
+            set { _shelf = value; }
+        }
+        private string _shelf;
+
+        public virtual byte Bin
+        {
+            get { return _bin; }
+            set { _bin = value; }
+        }
+        private byte _bin;
+
+        public virtual short Quantity
+        {
+            get { return _quantity; }
+            set { _quantity = value; }
+        }
+        private short _quantity;
+
+        public virtual Guid Rowguid
+        {
+            get { return _rowguid; }
+            set { _rowguid = value; }
+        }
+        private Guid _rowguid;
+
+        public virtual DateTime ModifiedDate
+        {
+            get { return _modifiedDate; }
+            set { _modifiedDate = value; }
+        }
+        private DateTime _modifiedDate;
+
+        #endregion
+
+        #region Complex Properties
+
+        public virtual Location Location
+        {
+            get { return _location; }
+            set { _location = value; }
+        }
+        private Location _location;
 
         public virtual Product Product
         {

@@ -6,275 +6,16 @@ namespace OpenAccessModel20
 {
     #region Domain Model
 
-    public class Address
+    public partial class Address
     {
-        /// <summary>
-        /// Backing fields of value type start at their defaults until something assigns them: 0 for
-        /// numbers, Guid.Empty for Guid, and DateTime.MinValue for DateTime. A new object that is
-        /// never filled in carries those values.
-        /// </summary>
-        private int _addressID;
-
-        private string _addressLine1;
-
-        private string _addressLine2;
-
-        private string _city;
-
-        private int _stateProvinceID;
-
-        private string _postalCode;
-
-        private Guid _rowguid;
-
-        private DateTime _modifiedDate;
-
-        private StateProvince _stateProvince;
-
-        /// <summary>
-        /// All members are virtual, so a derived type can override how each value is stored or
-        /// read. Removing virtual takes that ability away from any subclass that depends on it.
-        /// </summary>
-        public virtual int AddressID {
-            get { return _addressID; }
-            set { this._addressID = value; }
-        }
-
-        public virtual string AddressLine1 {
-            get { return _addressLine1; }
-            set { this._addressLine1 = value; }
-        }
-
-        public virtual string AddressLine2 {
-            get { return _addressLine2; }
-            set { this._addressLine2 = value; }
-        }
-
-        public virtual string City {
-            get { return _city; }
-            set { this._city = value; }
-        }
-
-        /// <summary>
-        /// StateProvinceID and the StateProvince reference are stored separately. Assigning one
-        /// does not update the other.
-        /// </summary>
-        public virtual int StateProvinceID {
-            get { return _stateProvinceID; }
-            set { this._stateProvinceID = value; }
-        }
-
-        public virtual string PostalCode {
-            get { return _postalCode; }
-            set { this._postalCode = value; }
-        }
-
-        /// <summary>
-        /// Rowguid is Guid.Empty until it is assigned. No code here generates a new value.
-        /// </summary>
-        public virtual Guid Rowguid {
-            get { return _rowguid; }
-            set { this._rowguid = value; }
-        }
-
-        /// <summary>
-        /// ModifiedDate is an ordinary settable property, and nothing in this class updates it when
-        /// other fields change. Callers must set it themselves.
-        /// </summary>
-        public virtual DateTime ModifiedDate {
-            get { return _modifiedDate; }
-            set { this._modifiedDate = value; }
-        }
-
-        /// <summary>
-        /// This setter accepts null, and no check in this class stops an Address from having no
-        /// StateProvince reference while StateProvinceID is still set.
-        /// </summary>
-        public virtual StateProvince StateProvince {
-            get { return _stateProvince; }
-            set { this._stateProvince = value; }
-        }
-
         /// <summary>
         /// Each child collection is created as an empty List when the object is built, and it has
         /// no setter. Callers can therefore add to it or clear it, but cannot replace it. Reading
         /// it on a new object gives an empty list, never null.
         /// </summary>
-        private IList<SalesOrderHeader> _salesOrderHeaders = new List<SalesOrderHeader>();
-        public virtual IList<SalesOrderHeader> SalesOrderHeaders {
-            get { return _salesOrderHeaders; }
-        }
         private IList<Store> _stores = new List<Store>();
         public virtual IList<Store> Stores {
             get { return _stores; }
-        }
-    }
-
-    public class AddressType
-    {
-        private int _addressTypeID;
-
-        private string _name;
-
-        private Guid _rowguid;
-
-        private DateTime _modifiedDate;
-
-        public virtual int AddressTypeID {
-            get { return _addressTypeID; }
-            set { this._addressTypeID = value; }
-        }
-
-        public virtual string Name {
-            get { return _name; }
-            set { this._name = value; }
-        }
-
-        public virtual Guid Rowguid {
-            get { return _rowguid; }
-            set { this._rowguid = value; }
-        }
-
-        public virtual DateTime ModifiedDate {
-            get { return _modifiedDate; }
-            set { this._modifiedDate = value; }
-        }
-    }
-
-    public class AWBuildVersion
-    {
-        /// <summary>
-        /// SystemInformationID is a byte, so only the values 0 to 255 fit.
-        /// </summary>
-        private byte _systemInformationID;
-
-        private string _databaseVersion;
-
-        private DateTime _versionDate;
-
-        private DateTime _modifiedDate;
-
-        public virtual byte SystemInformationID {
-            get { return _systemInformationID; }
-            set { this._systemInformationID = value; }
-        }
-
-        public virtual string DatabaseVersion {
-            get { return _databaseVersion; }
-            set { this._databaseVersion = value; }
-        }
-
-        public virtual DateTime VersionDate {
-            // VersionDate and ModifiedDate are separate DateTimes. Neither one is set
-            // automatically when the other changes.
-            get { return _versionDate; }
-            set { this._versionDate = value; }
-        }
-
-        public virtual DateTime ModifiedDate {
-            get { return _modifiedDate; }
-            set { this._modifiedDate = value; }
-        }
-    }
-
-    public class BillOfMaterial
-    {
-        private int _billOfMaterialsID;
-
-        private int _productAssemblyID;
-
-        private int _componentID;
-
-        private DateTime _startDate;
-
-        /// <summary>
-        /// EndDate is nullable, while StartDate is not. An open-ended row has a null EndDate, and
-        /// no check here enforces that EndDate comes after StartDate.
-        /// </summary>
-        private DateTime? _endDate;
-
-        private short _unitMeasureCode;
-
-        /// <summary>
-        /// BomLevel and PerAssemblyQty are decimals, and this class puts no range on them. Zero and
-        /// negative values are accepted as they are.
-        /// </summary>
-        private decimal _bomLevel;
-
-        private decimal _perAssemblyQty;
-
-        private DateTime _modifiedDate;
-
-        private UnitMeasure _unitMeasure;
-
-        private Product _product;
-
-        private Product _product1;
-
-        public virtual int BillOfMaterialsID {
-            get { return _billOfMaterialsID; }
-            set { this._billOfMaterialsID = value; }
-        }
-
-        public virtual int ProductAssemblyID {
-            get { return _productAssemblyID; }
-            set { this._productAssemblyID = value; }
-        }
-
-        public virtual int ComponentID {
-            get { return _componentID; }
-            set { this._componentID = value; }
-        }
-
-        public virtual DateTime StartDate {
-            get { return _startDate; }
-            set { this._startDate = value; }
-        }
-
-        public virtual DateTime? EndDate {
-            get { return _endDate; }
-            set { this._endDate = value; }
-        }
-
-        public virtual short UnitMeasureCode {
-            get { return _unitMeasureCode; }
-            set { this._unitMeasureCode = value; }
-        }
-
-        public virtual decimal BomLevel {
-            get { return _bomLevel; }
-            set { this._bomLevel = value; }
-        }
-
-        public virtual decimal PerAssemblyQty {
-            get { return _perAssemblyQty; }
-            set { this._perAssemblyQty = value; }
-        }
-
-        public virtual DateTime ModifiedDate {
-            get { return _modifiedDate; }
-            set { this._modifiedDate = value; }
-        }
-
-        public virtual UnitMeasure UnitMeasure {
-            get { return _unitMeasure; }
-            set { this._unitMeasure = value; }
-        }
-
-        /// <summary>
-        /// Product and Product1 are two separate references to the same type and are kept apart
-        /// only by their names. ProductAssemblyID and ComponentID are also two separate ints. The
-        /// setters never tie a reference to its id, so when either pair is edited, both sides must
-        /// be updated by the caller.
-        /// </summary>
-        public virtual Product Product {
-            get { return _product; }
-            set { this._product = value; }
-        }
-
-        public virtual Product Product1 {
-            get { return _product1; }
-            set { this._product1 = value; }
         }
     }
 
@@ -1244,6 +985,72 @@ namespace OpenAccessModel20
         }
     }
 
+    public class EmployeeDepartmentHistory
+    {
+        private int _employeeID;
+
+        private short _departmentID;
+
+        private byte _shiftID;
+
+        private DateTime _startDate;
+
+        private DateTime? _endDate;
+
+        private DateTime _modifiedDate;
+
+        private Department _department;
+
+        private Employee _employee;
+
+        private Shift _shift;
+
+        public virtual int EmployeeID {
+            get { return _employeeID; }
+            set { this._employeeID = value; }
+        }
+
+        public virtual short DepartmentID {
+            get { return _departmentID; }
+            set { this._departmentID = value; }
+        }
+
+        public virtual byte ShiftID {
+            get { return _shiftID; }
+            set { this._shiftID = value; }
+        }
+
+        public virtual DateTime StartDate {
+            get { return _startDate; }
+            set { this._startDate = value; }
+        }
+
+        public virtual DateTime? EndDate {
+            get { return _endDate; }
+            set { this._endDate = value; }
+        }
+
+        public virtual DateTime ModifiedDate {
+            get { return _modifiedDate; }
+            set { this._modifiedDate = value; }
+        }
+
+        public virtual Department Department {
+            get { return _department; }
+            set { this._department = value; }
+        }
+
+        public virtual Employee Employee {
+            get { return _employee; }
+            set { this._employee = value; }
+        }
+
+        public virtual Shift Shift {
+            get { return _shift; }
+            set { this._shift = value; }
+        }
+    }
+
     /// <summary>
     /// EmployeePayHistory holds no surrogate id of its own; EmployeeID and RateChangeDate are the
     /// only identifying values. Two entries for the same employee and date cannot be told apart by
@@ -1404,6 +1211,51 @@ namespace OpenAccessModel20
         private IList<ProductModelIllustration> _productModelIllustrations = new List<ProductModelIllustration>();
         public virtual IList<ProductModelIllustration> ProductModelIllustrations {
             get { return _productModelIllustrations; }
+        }
+    }
+
+    public class Individual
+    {
+        private int _customerID;
+
+        private int _contactID;
+
+        private string _demographics;
+
+        private DateTime _modifiedDate;
+
+        private Contact _contact;
+
+        private Customer _customer;
+
+        public virtual int CustomerID {
+            get { return _customerID; }
+            set { this._customerID = value; }
+        }
+
+        public virtual int ContactID {
+            get { return _contactID; }
+            set { this._contactID = value; }
+        }
+
+        public virtual string Demographics {
+            get { return _demographics; }
+            set { this._demographics = value; }
+        }
+
+        public virtual DateTime ModifiedDate {
+            get { return _modifiedDate; }
+            set { this._modifiedDate = value; }
+        }
+
+        public virtual Contact Contact {
+            get { return _contact; }
+            set { this._contact = value; }
+        }
+
+        public virtual Customer Customer {
+            get { return _customer; }
+            set { this._customer = value; }
         }
     }
 

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 namespace OpenAccessModel20
 {
@@ -327,7 +324,7 @@ namespace OpenAccessModel20
 	/// here does not update the other, so a caller that changes either should keep them in
 	/// agreement.
 	/// </summary>
-	public class Address
+	public partial class Address
 	{
 		private int _addressID;
 		private string _addressLine1;

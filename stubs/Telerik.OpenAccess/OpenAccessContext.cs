@@ -1,0 +1,182 @@
+// Stand-in for the Telerik OpenAccess ORM and the SQL Server database behind it, written from the
+// calls that this library makes; the real ORM and a SQL Server can't be had here. Rows are kept in
+// memory for each connection (the string as given) and shared by every context opened on it in the
+// process. Where it differs from the database: it stores the very objects that were added, so an
+// edit to a property of a loaded object is seen at once, without SaveChanges.
+namespace Telerik.OpenAccess
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using Telerik.OpenAccess.Metadata;
+
+    public class BackendConfiguration
+    {
+        // Kept, not acted on: the stand-in has one kind of store.
+        public string Backend { get; set; }
+
+        public string ProviderName { get; set; }
+    }
+
+    public interface IUnitOfWork
+    {
+        void Add(object entity);
+
+        void Delete(object entity);
+
+        void SaveChanges();
+
+        void ClearChanges();
+
+        IQueryable<T> GetAll<T>();
+
+        T GetObjectByKey<T>(ObjectKey key);
+    }
+
+    /// <summary>
+    /// A persistent class's full name and its key values, in the order of its key members in the mapping.
+    /// </summary>
+    public class ObjectKey
+    {
+        public ObjectKey(string typeName, params object[] keyValues)
+        {
+            this.TypeName = typeName;
+            this.KeyValues = keyValues;
+        }
+
+        internal string TypeName { get; }
+
+        internal object[] KeyValues { get; }
+    }
+
+    public class OpenAccessContext : IDisposable
+    {
+        private static readonly Dictionary<string, Dictionary<Type, List<object>>> databases = new Dictionary<string, Dictionary<Type, List<object>>>();
+
+        private readonly Dictionary<Type, List<object>> database;
+
+        private readonly MetadataSource metadataSource;
+
+        private readonly List<object> added = new List<object>();
+
+        private readonly List<object> deleted = new List<object>();
+
+        public OpenAccessContext(string connection, BackendConfiguration backendConfiguration, MetadataSource metadataSource)
+        {
+            this.metadataSource = metadataSource;
+            lock (databases)
+            {
+                if (!databases.TryGetValue(connection, out this.database))
+                {
+                    this.database = databases[connection] = new Dictionary<Type, List<object>>();
+                }
+            }
+        }
+
+        public void Add(object entity)
+        {
+            this.metadataSource.ClassOf(entity.GetType());
+            this.added.Add(entity);
+        }
+
+        public void Delete(object entity)
+        {
+            if (!this.added.Remove(entity))
+            {
+                this.deleted.Add(entity);
+            }
+        }
+
+        /// <summary>
+        /// Applies this context's adds and deletes as one unit: either all of them or, when an added
+        /// key is already stored or repeats within the batch, none.
+        /// </summary>
+        public void SaveChanges()
+        {
+            lock (this.database)
+            {
+                for (int i = 0; i < this.added.Count; i++)
+                {
+                    ClassMapping mapping = this.metadataSource.ClassOf(this.added[i].GetType());
+                    List<object> batch = this.added.Take(i).Where(other => other.GetType() == mapping.Type).ToList();
+                    foreach (var key in mapping.Keys.Where(key => key.Generated && Convert.ToInt64(key.Member.GetValue(this.added[i])) == 0))
+                    {
+                        // As an IDENTITY column does, the next value after the highest one used.
+                        long next = this.RowsOf(mapping.Type).Concat(batch).Select(row => Convert.ToInt64(key.Member.GetValue(row))).DefaultIfEmpty(0).Max() + 1;
+                        key.Member.SetValue(this.added[i], Convert.ChangeType(next, key.Member.PropertyType));
+                    }
+                    object[] values = mapping.KeyOf(this.added[i]);
+                    if (this.RowsOf(mapping.Type).Except(this.deleted).Concat(batch).Any(row => mapping.KeyOf(row).SequenceEqual(values)))
+                    {
+                        throw new InvalidOperationException("A row of " + mapping.Type.FullName + " with the key (" + string.Join(", ", values) + ") is already stored or repeats in this batch; nothing was saved.");
+                    }
+                }
+                foreach (object entity in this.deleted)
+                {
+                    this.RowsOf(entity.GetType()).Remove(entity);
+                }
+                foreach (object entity in this.added)
+                {
+                    this.RowsOf(entity.GetType()).Add(entity);
+                }
+            }
+            this.ClearChanges();
+        }
+
+        public void ClearChanges()
+        {
+            this.added.Clear();
+            this.deleted.Clear();
+        }
+
+        /// <summary>
+        /// A deferred query: the stored rows are read each time it is enumerated.
+        /// </summary>
+        public IQueryable<T> GetAll<T>()
+        {
+            this.metadataSource.ClassOf(typeof(T));
+            return this.Stored<T>().AsQueryable();
+        }
+
+        public T GetObjectByKey<T>(ObjectKey key)
+        {
+            ClassMapping mapping = this.metadataSource.ClassNamed(key.TypeName);
+            if (key.KeyValues.Length != mapping.Keys.Length)
+            {
+                throw new ArgumentException(mapping.Type.FullName + " has " + mapping.Keys.Length + " key members, the key gives " + key.KeyValues.Length + " values.", nameof(key));
+            }
+            object[] values = key.KeyValues.Select((value, i) => Convert.ChangeType(value, mapping.Keys[i].Member.PropertyType)).ToArray();
+            lock (this.database)
+            {
+                return (T)this.RowsOf(mapping.Type).FirstOrDefault(row => mapping.KeyOf(row).SequenceEqual(values));
+            }
+        }
+
+        public void Dispose()
+        {
+            this.ClearChanges();
+        }
+
+        private IEnumerable<T> Stored<T>()
+        {
+            object[] rows;
+            lock (this.database)
+            {
+                rows = this.RowsOf(typeof(T)).ToArray();
+            }
+            foreach (object row in rows)
+            {
+                yield return (T)row;
+            }
+        }
+
+        private List<object> RowsOf(Type type)
+        {
+            if (!this.database.TryGetValue(type, out List<object> rows))
+            {
+                this.database[type] = rows = new List<object>();
+            }
+            return rows;
+        }
+    }
+}
