@@ -97,16 +97,18 @@ namespace Telerik.OpenAccess
             {
                 for (int i = 0; i < this.added.Count; i++)
                 {
-                    ClassMapping mapping = this.metadataSource.ClassOf(this.added[i].GetType());
+                    object entity = this.added[i];
+                    ClassMapping mapping = this.metadataSource.ClassOf(entity.GetType());
+                    List<object> stored = this.RowsOf(mapping.Type);
                     List<object> batch = this.added.Take(i).Where(other => other.GetType() == mapping.Type).ToList();
-                    foreach (var key in mapping.Keys.Where(key => key.Generated && Convert.ToInt64(key.Member.GetValue(this.added[i])) == 0))
+                    foreach (KeyMember key in mapping.Keys.Where(key => key.Generated && Convert.ToInt64(key.Member.GetValue(entity)) == 0))
                     {
                         // As an IDENTITY column does, the next value after the highest one used.
-                        long next = this.RowsOf(mapping.Type).Concat(batch).Select(row => Convert.ToInt64(key.Member.GetValue(row))).DefaultIfEmpty(0).Max() + 1;
-                        key.Member.SetValue(this.added[i], Convert.ChangeType(next, key.Member.PropertyType));
+                        long next = stored.Concat(batch).Select(row => Convert.ToInt64(key.Member.GetValue(row))).DefaultIfEmpty(0).Max() + 1;
+                        key.Member.SetValue(entity, Convert.ChangeType(next, key.Member.PropertyType));
                     }
-                    object[] values = mapping.KeyOf(this.added[i]);
-                    if (this.RowsOf(mapping.Type).Except(this.deleted).Concat(batch).Any(row => mapping.KeyOf(row).SequenceEqual(values)))
+                    object[] values = mapping.KeyOf(entity);
+                    if (stored.Except(this.deleted).Concat(batch).Any(row => mapping.KeyOf(row).SequenceEqual(values)))
                     {
                         throw new InvalidOperationException("A row of " + mapping.Type.FullName + " with the key (" + string.Join(", ", values) + ") is already stored or repeats in this batch; nothing was saved.");
                     }
