@@ -19,12 +19,16 @@ public class UnitOfWorkTests
             model.Add(new Product { Name = "Road-150", ListPrice = 3578m, ProductSubcategory = road });
             model.Add(new Product { Name = "Road-650", ListPrice = 782m, ProductSubcategory = road });
             model.Add(new Product { Name = "Chain", ListPrice = 20m, ProductSubcategory = chains });
+            model.Add(new Product { Name = "Chain Lube", ListPrice = 8m });
             model.SaveChanges();
         }
         using (EntitiesModel model = new EntitiesModel(nameof(SavedRowsComeBackInANewContextWithGeneratedKeys)))
         {
-            Assert.Equal(new[] { 1, 2, 3 }, model.Products.Select(p => p.ProductID).OrderBy(id => id));
+            Assert.Equal(new[] { 1, 2, 3, 4 }, model.Products.Select(p => p.ProductID).OrderBy(id => id));
             Assert.Equal(new[] { "Road-650" }, model.Products.Where(p => p.ListPrice < 1000m && p.ProductSubcategory.Name == "Road Bikes").Select(p => p.Name));
+            // A condition that reads through a missing subcategory, color or weight throws nothing, as in SQL.
+            Assert.Equal(new[] { "Chain Lube" }, model.Products.Where(p => p.ProductSubcategory.Name == null && !p.Name.StartsWith("Road")).Select(p => p.Name));
+            Assert.Empty(model.Products.Where(p => p.Color.StartsWith("R") || p.ProductSubcategory.ProductCategoryID == 1 || p.Weight.Value > 1m));
         }
     }
 
@@ -41,6 +45,15 @@ public class UnitOfWorkTests
             Assert.Equal(2, model.Locations.Count());
             model.SaveChanges();
             Assert.Equal(new[] { "Paint" }, model.Locations.Select(l => l.Name));
+
+            // As an IDENTITY column, a deleted row's key is not given again.
+            model.Delete(model.Locations.Single());
+            model.SaveChanges();
+            Location paintShop = new Location { Name = "Paint Shop" };
+            model.Add(paintShop);
+            model.SaveChanges();
+            Assert.Equal(3, paintShop.LocationID);
+            Assert.Null(model.GetObjectByKey<Location>(new ObjectKey("OpenAccessModel20.Location", (short)2)));
         }
     }
 
@@ -74,6 +87,12 @@ public class UnitOfWorkTests
             Assert.Equal(5, model.GetObjectByKey<ProductInventory>(new ObjectKey("OpenAccessModel20.ProductInventory", 1, (short)8)).Quantity);
             Assert.Null(model.GetObjectByKey<Product>(new ObjectKey("OpenAccessModel20.Product", 2)));
             Assert.Throws<ArgumentException>(() => model.GetObjectByKey<ProductInventory>(new ObjectKey("OpenAccessModel20.ProductInventory", 1)));
+
+            // A view row, one per instruction step, found by a key with a nullable member.
+            model.Add(new VProductModelInstruction { ProductModelID = 7, LocationID = 10, Step = "Insert aluminum sheet." });
+            model.Add(new VProductModelInstruction { ProductModelID = 7, LocationID = 10, Step = "Attach the trim." });
+            model.SaveChanges();
+            Assert.Equal("Attach the trim.", model.GetObjectByKey<VProductModelInstruction>(new ObjectKey("OpenAccessModel20.VProductModelInstruction", 7, 10, "Attach the trim.")).Step);
         }
     }
 

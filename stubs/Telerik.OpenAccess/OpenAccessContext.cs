@@ -6,8 +6,10 @@
 namespace Telerik.OpenAccess
 {
     using System;
+    using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Linq.Expressions;
     using Telerik.OpenAccess.Metadata;
 
     public class BackendConfiguration
@@ -53,7 +55,14 @@ namespace Telerik.OpenAccess
     {
         private static readonly Dictionary<string, Dictionary<Type, List<object>>> databases = new Dictionary<string, Dictionary<Type, List<object>>>();
 
+        private static readonly Dictionary<string, Dictionary<Type, long>> identities = new Dictionary<string, Dictionary<Type, long>>();
+
         private readonly Dictionary<Type, List<object>> database;
+
+        /// <summary>
+        /// The highest key generated for each class on this connection, kept when its row is deleted.
+        /// </summary>
+        private readonly Dictionary<Type, long> identity;
 
         private readonly MetadataSource metadataSource;
 
@@ -69,6 +78,10 @@ namespace Telerik.OpenAccess
                 if (!databases.TryGetValue(connection, out this.database))
                 {
                     this.database = databases[connection] = new Dictionary<Type, List<object>>();
+                }
+                if (!identities.TryGetValue(connection, out this.identity))
+                {
+                    this.identity = identities[connection] = new Dictionary<Type, long>();
                 }
             }
         }
@@ -103,8 +116,11 @@ namespace Telerik.OpenAccess
                     List<object> batch = this.added.Take(i).Where(other => other.GetType() == mapping.Type).ToList();
                     foreach (KeyMember key in mapping.Keys.Where(key => key.Generated && Convert.ToInt64(key.Member.GetValue(entity)) == 0))
                     {
-                        // As an IDENTITY column does, the next value after the highest one used.
-                        long next = stored.Concat(batch).Select(row => Convert.ToInt64(key.Member.GetValue(row))).DefaultIfEmpty(0).Max() + 1;
+                        // As an IDENTITY column does, the next value after the highest one used, even
+                        // by a row since deleted.
+                        this.identity.TryGetValue(mapping.Type, out long used);
+                        long next = stored.Concat(batch).Select(row => Convert.ToInt64(key.Member.GetValue(row))).Append(used).Max() + 1;
+                        this.identity[mapping.Type] = next;
                         key.Member.SetValue(entity, Convert.ChangeType(next, key.Member.PropertyType));
                     }
                     object[] values = mapping.KeyOf(entity);
@@ -132,12 +148,13 @@ namespace Telerik.OpenAccess
         }
 
         /// <summary>
-        /// A deferred query: the stored rows are read each time it is enumerated.
+        /// A deferred query: the stored rows are read each time it is enumerated. As in SQL, a member
+        /// read through a missing related row is null (or its type's default) and throws nothing.
         /// </summary>
         public IQueryable<T> GetAll<T>()
         {
             this.metadataSource.ClassOf(typeof(T));
-            return this.Stored<T>().AsQueryable();
+            return new NullSafeQuery<T>(this.Stored<T>().AsQueryable());
         }
 
         public T GetObjectByKey<T>(ObjectKey key)
@@ -147,7 +164,7 @@ namespace Telerik.OpenAccess
             {
                 throw new ArgumentException(mapping.Type.FullName + " has " + mapping.Keys.Length + " key members, the key gives " + key.KeyValues.Length + " values.", nameof(key));
             }
-            object[] values = key.KeyValues.Select((value, i) => Convert.ChangeType(value, mapping.Keys[i].Member.PropertyType)).ToArray();
+            object[] values = key.KeyValues.Select((value, i) => Convert.ChangeType(value, Nullable.GetUnderlyingType(mapping.Keys[i].Member.PropertyType) ?? mapping.Keys[i].Member.PropertyType)).ToArray();
             lock (this.database)
             {
                 return (T)this.RowsOf(mapping.Type).FirstOrDefault(row => mapping.KeyOf(row).SequenceEqual(values));
@@ -179,6 +196,68 @@ namespace Telerik.OpenAccess
                 this.database[type] = rows = new List<object>();
             }
             return rows;
+        }
+    }
+
+    /// <summary>
+    /// A query over stored rows that reads a member or calls a method of a null reference or an
+    /// empty nullable as that member's default, where SQL would give null, instead of throwing.
+    /// </summary>
+    internal class NullSafeQuery<T> : ExpressionVisitor, IOrderedQueryable<T>, IQueryProvider
+    {
+        private readonly IQueryProvider rows;
+
+        public NullSafeQuery(IQueryable<T> rows) : this(rows.Provider, rows.Expression)
+        {
+        }
+
+        public NullSafeQuery(IQueryProvider rows, Expression expression)
+        {
+            this.rows = rows;
+            this.Expression = expression;
+        }
+
+        public Type ElementType => typeof(T);
+
+        public Expression Expression { get; }
+
+        public IQueryProvider Provider => this;
+
+        public IEnumerator<T> GetEnumerator() => this.rows.CreateQuery<T>(this.Visit(this.Expression)).GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => this.GetEnumerator();
+
+        public IQueryable<TElement> CreateQuery<TElement>(Expression expression) => new NullSafeQuery<TElement>(this.rows, expression);
+
+        public IQueryable CreateQuery(Expression expression)
+        {
+            Type query = typeof(NullSafeQuery<>).MakeGenericType(this.rows.CreateQuery(expression).ElementType);
+            return (IQueryable)Activator.CreateInstance(query, this.rows, expression);
+        }
+
+        public TResult Execute<TResult>(Expression expression) => this.rows.Execute<TResult>(this.Visit(expression));
+
+        public object Execute(Expression expression) => this.rows.Execute(this.Visit(expression));
+
+        protected override Expression VisitMember(MemberExpression node)
+        {
+            Expression target = this.Visit(node.Expression);
+            return NullSafe(target, node.Update(target));
+        }
+
+        protected override Expression VisitMethodCall(MethodCallExpression node)
+        {
+            Expression target = this.Visit(node.Object);
+            return NullSafe(target, node.Update(target, this.Visit(node.Arguments)));
+        }
+
+        private static Expression NullSafe(Expression target, Expression read)
+        {
+            if (target == null || (target.Type.IsValueType && Nullable.GetUnderlyingType(target.Type) == null))
+            {
+                return read;
+            }
+            return Expression.Condition(Expression.Equal(target, Expression.Constant(null, target.Type)), Expression.Default(read.Type), read);
         }
     }
 }
