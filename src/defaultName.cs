@@ -86,9 +86,9 @@ public class defaultName : OpenAccessContext, IdefaultNameUnitOfWork
 		return this.GetAll<T>();
 	}
 	
-	T IUnitOfWork.GetObjectByKey<T>(ObjectKey ootk)
+	T IUnitOfWork.GetObjectByKey<T>(ObjectKey key)
 	{
-		return this.GetObjectByKey<T>(ootk);
+		return this.GetObjectByKey<T>(key);
 	}
 }
 
