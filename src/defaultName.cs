@@ -53,8 +53,7 @@ public class defaultName : OpenAccessContext, IdefaultNameUnitOfWork
 	
 	public static BackendConfiguration GetBackendConfiguration()
 	{
-		global::Telerik.OpenAccess.BackendConfiguration config = new global::Telerik.OpenAccess.BackendConfiguration();
-		return config;
+		return new BackendConfiguration();
 	}
 	
 	/// <summary>
